@@ -7,7 +7,7 @@ namespace MDM.Views
     /// dataType 1 is used for shop management and 2 for lookup. isAdmin is supplied by the caller,
     /// and the query may give platform admins results that ordinary admins do not see.
     /// </summary>
-    public class BaseShopListQueryInput : PageInputBase
+    public partial class BaseShopListQueryInput : PageInputBase
     {
         /// <summary>
         /// 搜索标识
