@@ -12,7 +12,7 @@ namespace MDM.Views
         /// </summary>
         public override bool CanConvert(Type objectType)
         {
-            return objectType == typeof(int?) || objectType == typeof(int) || objectType == typeof(string);
+            return objectType == typeof(int?) || objectType == typeof(string);
         }
 
         /// <summary>
