@@ -1,5 +1,4 @@
 using System.Net.Http.Headers;
-using MDM.Views;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;

@@ -1,4 +1,3 @@
-using MDM.Views;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

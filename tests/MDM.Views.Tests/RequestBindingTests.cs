@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using MDM.Views;
 using MDM.Views.BaseProductWarehouse;
 using Newtonsoft.Json;
 
