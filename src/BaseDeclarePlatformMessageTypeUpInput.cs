@@ -4,13 +4,12 @@ using System.ComponentModel.DataAnnotations;
 namespace MDM.Views
 {
     /// <summary>
-    /// Declaration platform edit input. It inherits the full platform create input, not a
-    /// message-type input.
+    /// Edit input of one request message type of a declaration platform.
     /// </summary>
-    public class BaseDeclarePlatformMessageTypeUpInput:BaseDeclarePlatformCrInput
+    public class BaseDeclarePlatformMessageTypeUpInput:BaseDeclarePlatformMessageTypeCrInput
     {
         /// <summary>
-        /// Id of the platform to update.
+        /// Id of the message type to update.
         /// </summary>
         public Int64 id { get; set; }
     }

@@ -5,7 +5,7 @@ namespace MDM.Views
     /// <summary>
     /// 快递打印机编辑
     /// </summary>
-	public class BasePrintUpInput: BasePrintServerCrInput
+	public class BasePrintUpInput: BasePrintCrInput
     {
         /// <summary>
         /// ID

@@ -36,6 +36,12 @@ public class RequestBindingTests
 
         var account = JsonConvert.DeserializeObject<BaseAccountUpInput>("""{"id":4,"accountCode":"A01","accountName":"cash"}""");
         Assert.Equal((4L, "A01", "cash"), (account.id, account.accountCode, account.accountName));
+
+        var printer = JsonConvert.DeserializeObject<BasePrintUpInput>("""{"id":7,"printCode":"P01","printName":"desk","remarks":"r"}""");
+        Assert.Equal((7L, "P01", "desk", "r"), (printer.id, printer.printCode, printer.printName, printer.remarks));
+
+        var messageType = JsonConvert.DeserializeObject<BaseDeclarePlatformMessageTypeUpInput>("""{"id":3,"messageType":"CEB311"}""");
+        Assert.Equal((3L, "CEB311"), (messageType.id, messageType.messageType));
     }
 
     [Fact]
